@@ -298,7 +298,7 @@ namespace KlickSimulator003.My {
                 }
             }
             
-            [global::System.Runtime.CompilerServices.ThreadStatic()]
+            [global::System.ThreadStatic()]
             private static global::System.Collections.Hashtable m_FormBeingCreated;
             
             [System.Diagnostics.DebuggerHidden()]

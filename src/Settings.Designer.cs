@@ -1,0 +1,51 @@
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace KlickSimulator003
+{
+	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+	public partial class Settings : Form
+	{
+		//Form overrides dispose to clean up the component list.
+		[DebuggerNonUserCode()]
+		protected override void Dispose(bool disposing)
+		{
+			try
+			{
+				if (disposing && components != null)
+				{
+					components.Dispose();
+				}
+			}
+			finally
+			{
+				base.Dispose(disposing);
+			}
+		}
+		
+		//Required by the Windows Form Designer
+		private System.ComponentModel.IContainer components;
+		
+		//NOTE: The following procedure is required by the Windows Form Designer
+		//It can be modified using the Windows Form Designer.  
+		//Do not modify it using the code editor.
+		[DebuggerStepThrough()]
+		private void InitializeComponent()
+		{
+			this.SuspendLayout();
+			//
+			//Settings
+			//
+			this.AutoScaleDimensions = new SizeF(6.0f, 13.0f);
+			this.AutoScaleMode = AutoScaleMode.Font;
+			this.ClientSize = new Size(284, 261);
+			this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+			this.Name = "Settings";
+			this.StartPosition = FormStartPosition.CenterScreen;
+			this.Text = "Settings";
+			this.ResumeLayout(false);
+		}
+	}
+}

@@ -1,0 +1,94 @@
+using System.Linq;
+using KlickSimulator003.My;
+using Xunit;
+
+namespace KlickSimulator003.Tests
+{
+    public class WindowTests
+    {
+        [Fact]
+        public void TheTitlesButtonOpensTheGameWindow()
+        {
+            var game = Game.Start();
+
+            Assert.True(game.Visible);
+            Assert.False(MyProject.Forms.Startup.Visible);
+        }
+
+        [Fact]
+        public void TheNewsTickerListsTheNewsOfTheGameAndKeepsThemWhenClosed()
+        {
+            var game = Game.Start();
+            game.LevelAnzeiger.Value = 90;
+            game.Button1.PerformClick();
+
+            game.Button4.PerformClick();
+            var ticker = MyProject.Forms.ViewNewsTicker;
+            Assert.True(ticker.Visible);
+            Assert.Equal("New Level Reached", ticker.ListBox1.Items.Cast<string>().Last());
+            ticker.Close();
+            game.Button4.PerformClick();
+            Assert.Same(ticker, MyProject.Forms.ViewNewsTicker);
+            Assert.Equal("New Level Reached", ticker.ListBox1.Items.Cast<string>().Last());
+        }
+
+        [Fact]
+        public void TheSettingsButtonOpensTheSettingsWindow()
+        {
+            Game.Start().Button7.PerformClick();
+
+            Assert.True(MyProject.Forms.Settings.Visible);
+            Assert.Equal("Settings", MyProject.Forms.Settings.Text);
+        }
+
+        [Fact]
+        public void Profile1KeepsTheGameUntilItIsLoadedIntoANewOne()
+        {
+            var game = Game.Start();
+            game.Button1.PerformClick();
+            game.TextBox2.Text = "51";
+            game.Button9.PerformClick();
+            Game.Answering(() => MyProject.Forms.AutoklickerTransaction.Button2.PerformClick());
+
+            var saved = Game.Answering(() => game.Profil1ToolStripMenuItem.PerformClick());
+            Assert.Equal("Succesfully saved the progress to Profile 1", saved.Single().Text);
+            Assert.Equal("51", new MySettings().MoneyAA);
+
+            var next = Game.Start();
+            Game.Answering(() => next.Profil1ToolStripMenuItem1.PerformClick());
+            Assert.Equal(new[] { "1", "51", "2", "10", "1" }, new[] { next.TextBox1.Text, next.TextBox2.Text, next.TextBox5.Text, next.TextBox11.Text, next.autoclickernextlevel.Text });
+            Assert.Equal(1, next.LevelAnzeiger.Value);
+            Assert.True(next.Button10.Enabled);
+        }
+
+        [Fact]
+        public void LoadingAProfileWithoutTheAutoclickerLeavesActivateOff()
+        {
+            var game = Game.Start();
+            Game.Answering(() => game.Profil1ToolStripMenuItem.PerformClick());
+
+            Game.Answering(() => Game.Start().Profil1ToolStripMenuItem1.PerformClick());
+            Assert.False(MyProject.Forms.Form1.Button10.Enabled);
+        }
+
+        [Fact]
+        public void QuitToTitleAsksFirstThenClosesTheGame()
+        {
+            var game = Game.Start();
+            game.BeendenToolStripMenuItem.PerformClick();
+            var nvmd = MyProject.Forms.BeendenConfirm;
+            Assert.True(nvmd.Visible);
+            nvmd.Button1.PerformClick();
+            Assert.True(nvmd.IsDisposed);
+            Assert.True(game.Visible);
+
+            game.TextBox1.Text = "7";
+            game.BeendenToolStripMenuItem.PerformClick();
+            MyProject.Forms.BeendenConfirm.Button2.PerformClick();
+            Assert.True(game.IsDisposed);
+            Assert.True(MyProject.Forms.Startup.Visible);
+            MyProject.Forms.Startup.Button1.PerformClick();
+            Assert.Equal("1", MyProject.Forms.Form1.TextBox1.Text);
+        }
+    }
+}

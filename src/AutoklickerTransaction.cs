@@ -24,7 +24,7 @@ namespace KlickSimulator003
             // throw. Exactly 50 is rejected, because only amounts above 50 buy the autoclicker.
             if (Conversions.ToDouble(MyProject.Forms.Form1.TextBox2.Text) > 50d)
             {
-                MyProject.Forms.Form1.Label9.Text = "Autoclicker - Purchased";
+                MyProject.Forms.Form1.Label9.Text = "Autoklicker - Purchased";
                 Interaction.MsgBox("Autoclicker purchased!", MsgBoxStyle.Information, null);
                 // Closing first is fine here, because the remaining lines only touch Form1 and
                 // ViewNewsTicker.

@@ -25,8 +25,8 @@ namespace KlickSimulator003
             {
                 // Over-speed branch: only taken while the bar is above 1 and speed exceeds its
                 // value; it adds a quarter of the speed, rounded, and skips all money, level and
-                // XP bookkeeping below. Example: bar 2, speed 10 gives 2 + 2.5, rounded to 2, so
-                // the bar does not move.
+                // XP bookkeeping below. Example: bar 2, speed 10 gives 2 + 2.5, rounded to even, so
+                // the bar moves to 4.
                 this.LevelAnzeiger.Value = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + Convert.ToDouble(this.NumericUpDown1.Value) / 4d));
                 this.AutoDebug.Text = Conversions.ToString(Convert.ToDouble(this.AutoDebug.Text) + 1d);
                 // Every third over-speed click shows a warning and resets the counter, so the

@@ -28,10 +28,12 @@ namespace KlickSimulator003.Tests
             return (Startup)typeof(MyApplication).GetProperty("MainForm", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(app);
         }
 
-        /// <summary>A new game: the title window's button opens a fresh game window.</summary>
+        /// <summary>A new game: the other windows are gone and the title window's button opens a fresh game window.</summary>
         public static Form1 Start()
         {
-            MyProject.Forms.Form1 = null;
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                if (!(form is Startup))
+                    form.Dispose();
             var title = Title();
             title.Show();
             title.Button1.PerformClick();

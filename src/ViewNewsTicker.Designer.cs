@@ -57,7 +57,6 @@ namespace KlickSimulator003
 			this.Name = "ViewNewsTicker";
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "News Ticker";
-			this.FormClosing += new FormClosingEventHandler(ViewNewsTicker_FormClosing);
 			this.ResumeLayout(false);
 		}
 

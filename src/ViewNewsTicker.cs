@@ -6,6 +6,7 @@ namespace KlickSimulator003
     {
         public ViewNewsTicker()
         {
+            FormClosing += ViewNewsTicker_FormClosing;
             InitializeComponent();
         }
 

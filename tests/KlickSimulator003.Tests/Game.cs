@@ -20,21 +20,16 @@ namespace KlickSimulator003.Tests
     /// <summary>Drives the game through its own joins, as a player does.</summary>
     public static class Game
     {
-        /// <summary>The title window, as MyApplication creates its main form.</summary>
-        public static Startup Title()
-        {
-            var app = MyProject.Application;
-            typeof(MyApplication).GetMethod("OnCreateMainForm", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app, null);
-            return (Startup)typeof(MyApplication).GetProperty("MainForm", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(app);
-        }
-
-        /// <summary>A new game: the other windows are gone and the title window's button opens a fresh game window.</summary>
+        /// <summary>A new game: the other windows are gone, and the title window that MyApplication
+        /// creates as its main form opens a fresh game window with its button.</summary>
         public static Form1 Start()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 if (!(form is Startup))
                     form.Dispose();
-            var title = Title();
+            var app = MyProject.Application;
+            typeof(MyApplication).GetMethod("OnCreateMainForm", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app, null);
+            var title = (Startup)typeof(MyApplication).GetProperty("MainForm", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(app);
             title.Show();
             title.Button1.PerformClick();
             return MyProject.Forms.Form1;

@@ -24,12 +24,13 @@ namespace KlickSimulator003
             // throw. Exactly 50 is rejected, because only amounts above 50 buy the autoclicker.
             if (Conversions.ToDouble(MyProject.Forms.Form1.TextBox2.Text) > 50d)
             {
-                MyProject.Forms.Form1.Label9.Text = "Autoklicker - Purchased";
+                MyProject.Forms.Form1.Label9.Text = "Autoclicker - Purchased";
                 Interaction.MsgBox("Autoclicker purchased!", MsgBoxStyle.Information, null);
                 // Closing first is fine here, because the remaining lines only touch Form1 and
                 // ViewNewsTicker.
                 Close();
                 MyProject.Forms.Form1.Button10.Enabled = true;
+                MyProject.Forms.Form1.AutoclickerPurchased.Text = "1";
                 MyProject.Forms.Form1.ListBox1.Items.Add("Autoclicker pruchased!");
                 // Reading ViewNewsTicker through My.Forms creates that form if it doesn't exist
                 // yet, so the entry is kept even when it has never been shown.

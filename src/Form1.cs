@@ -184,13 +184,12 @@ namespace KlickSimulator003
         }
 
         /// <summary>
-        /// Marks the autoclicker as bought as soon as the transaction form opens; this flag is what
-        /// loading uses to enable Activate.
+        /// Opens the transaction form; the purchase flag that loading uses to enable Activate is
+        /// set there, when the autoclicker is bought.
         /// </summary>
         private void Button9_Click(object sender, System.EventArgs e)
         {
             My.MyProject.Forms.AutoklickerTransaction.Show();
-            this.AutoclickerPurchased.Text = "1";
         }
 
         private void Label7_Click(object sender, System.EventArgs e)
@@ -373,11 +372,14 @@ namespace KlickSimulator003
             this.TextBox12.Text = My.MySettings.Default.XPPAA;
             this.Hacker1Purchased.Text = My.MySettings.Default.Hacker1Purchased;
             Interaction.MsgBox("Success!", MsgBoxStyle.Information, null);
-            // Only the autoclicker's Activate button is re-enabled; the saved Hacker1Purchased
-            // flag is restored but does not enable Button15.
+            // The Activate buttons of the autoclicker and of Hacker 1 are re-enabled when bought.
             if (StringType.StrCmp(this.AutoclickerPurchased.Text, "1", false) == 0)
             {
                 this.Button10.Enabled = true;
+            }
+            if (StringType.StrCmp(this.Hacker1Purchased.Text, "1", false) == 0)
+            {
+                this.Button15.Enabled = true;
             }
         }
 
@@ -394,7 +396,6 @@ namespace KlickSimulator003
         private void Button12_Click(object sender, System.EventArgs e)
         {
             My.MyProject.Forms.Hacker1Transaction.Show();
-            this.Hacker1Purchased.Text = "1";
         }
 
         private void Button15_Click(object sender, System.EventArgs e)

@@ -18,6 +18,7 @@ namespace KlickSimulator003
 				// its dialog disappears.
 				Close();
 				My.MyProject.Forms.Form1.Button15.Enabled = true;
+				My.MyProject.Forms.Form1.Hacker1Purchased.Text = "1";
 				My.MyProject.Forms.Form1.ListBox1.Items.Add("Hacker #1 pruchased!");
 				My.MyProject.Forms.ViewNewsTicker.ListBox1.Items.Add("Hacker #1 pruchased!");
 				My.MyProject.Forms.Form1.Button15.Enabled = true;

@@ -26,7 +26,7 @@ namespace KlickSimulator003.Tests
 
             Assert.Equal("Autoclicker purchased!", Game.Answering(() => transaction.Button2.PerformClick()).Single().Text);
             Assert.True(transaction.IsDisposed);
-            Assert.Equal("Autoklicker - Purchased", game.Label9.Text);
+            Assert.Equal("Autoclicker - Purchased", game.Label9.Text);
             Assert.True(game.Button10.Enabled);
             Assert.True(game.Button11.Enabled);
             Assert.Equal("1", game.autoclickernextlevel.Text);

@@ -46,29 +46,38 @@ namespace KlickSimulator003.Tests
         {
             var game = Game.Start();
             game.Button1.PerformClick();
-            game.TextBox2.Text = "51";
+            game.TextBox2.Text = "301";
             game.Button9.PerformClick();
             Game.Answering(() => MyProject.Forms.AutoklickerTransaction.Button2.PerformClick());
+            game.Button12.PerformClick();
+            Game.Answering(() => MyProject.Forms.Hacker1Transaction.Button2.PerformClick());
 
             var saved = Game.Answering(() => game.Profil1ToolStripMenuItem.PerformClick());
             Assert.Equal("Succesfully saved the progress to Profile 1", saved.Single().Text);
-            Assert.Equal("51", new MySettings().MoneyAA);
+            Assert.Equal("301", new MySettings().MoneyAA);
 
             var next = Game.Start();
             Game.Answering(() => next.Profil1ToolStripMenuItem1.PerformClick());
-            Assert.Equal(new[] { "1", "51", "2", "10", "1" }, new[] { next.TextBox1.Text, next.TextBox2.Text, next.TextBox5.Text, next.TextBox11.Text, next.autoclickernextlevel.Text });
+            Assert.Equal(new[] { "1", "301", "2", "10", "1" }, new[] { next.TextBox1.Text, next.TextBox2.Text, next.TextBox5.Text, next.TextBox11.Text, next.autoclickernextlevel.Text });
             Assert.Equal(1, next.LevelAnzeiger.Value);
             Assert.True(next.Button10.Enabled);
+            Assert.True(next.Button15.Enabled);
         }
 
         [Fact]
-        public void LoadingAProfileWithoutTheAutoclickerLeavesActivateOff()
+        public void NvmdBuysNothingThatALoadedProfileActivates()
         {
             var game = Game.Start();
+            game.TextBox2.Text = "301";
+            game.Button9.PerformClick();
+            MyProject.Forms.AutoklickerTransaction.Button1.PerformClick();
+            game.Button12.PerformClick();
+            MyProject.Forms.Hacker1Transaction.Button1.PerformClick();
             Game.Answering(() => game.Profil1ToolStripMenuItem.PerformClick());
 
             Game.Answering(() => Game.Start().Profil1ToolStripMenuItem1.PerformClick());
             Assert.False(MyProject.Forms.Form1.Button10.Enabled);
+            Assert.False(MyProject.Forms.Form1.Button15.Enabled);
         }
 
         [Fact]

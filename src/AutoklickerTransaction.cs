@@ -31,6 +31,7 @@ namespace KlickSimulator003
                 Close();
                 MyProject.Forms.Form1.Button10.Enabled = true;
                 MyProject.Forms.Form1.AutoclickerPurchased.Text = "1";
+                MyProject.Forms.Form1.TextBox2.Text = Conversions.ToString(Conversions.ToDouble(MyProject.Forms.Form1.TextBox2.Text) - 50d);
                 MyProject.Forms.Form1.ListBox1.Items.Add("Autoclicker pruchased!");
                 // Reading ViewNewsTicker through My.Forms creates that form if it doesn't exist
                 // yet, so the entry is kept even when it has never been shown.

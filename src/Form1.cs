@@ -24,10 +24,10 @@ namespace KlickSimulator003
             if (this.NumericUpDown1.Value > this.LevelAnzeiger.Value & this.LevelAnzeiger.Value > 1)
             {
                 // Over-speed branch: only taken while the bar is above 1 and speed exceeds its
-                // value; it adds a quarter of the speed, rounded, and skips all money, level and
-                // XP bookkeeping below. Example: bar 2, speed 10 gives 2 + 2.5, rounded to even, so
-                // the bar moves to 4.
-                this.LevelAnzeiger.Value = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + Convert.ToDouble(this.NumericUpDown1.Value) / 4d));
+                // value; it adds a quarter of the speed, rounded, up to the bar Maximum, and skips
+                // all money, level and XP bookkeeping below. Example: bar 2, speed 10 gives 2 + 2.5,
+                // rounded to even, so the bar moves to 4.
+                this.LevelAnzeiger.Value = Math.Min(this.LevelAnzeiger.Maximum, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + Convert.ToDouble(this.NumericUpDown1.Value) / 4d)));
                 this.AutoDebug.Text = Conversions.ToString(Convert.ToDouble(this.AutoDebug.Text) + 1d);
                 // Every third over-speed click shows a warning and resets the counter, so the
                 // message appears once per three such clicks.
@@ -39,16 +39,16 @@ namespace KlickSimulator003
             }
             else
             {
-                // Normal click: adds the full speed to the bar. ProgressBar throws if the new
-                // value exceeds Maximum, which the Debug-button prompts below try to head off.
-                this.LevelAnzeiger.Value = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + Convert.ToDouble(this.NumericUpDown1.Value)));
+                // Normal click: adds the full speed to the bar, up to its Maximum, which a click
+                // from near 90 with a speed above 10 would pass.
+                this.LevelAnzeiger.Value = Math.Min(this.LevelAnzeiger.Maximum, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + Convert.ToDouble(this.NumericUpDown1.Value))));
                 // Money this level is the bar value after the click plus the speed again. Example:
                 // bar 40, speed 5 becomes 45 and shows 50.
                 this.TextBox5.Text = Conversions.ToString(Convert.ToDouble(this.LevelAnzeiger.Value) + Convert.ToDouble(this.NumericUpDown1.Value));
                 if (this.NumericUpDown1.Value < this.NumericUpDown1.Maximum)
                     this.Panel1.Visible = true;
                 // These two prompts cover the starting bar maximum (below 110) and the raised one
-                // (110 to 5200), warning shortly before the bar would overflow.
+                // (110 to 5200), warning shortly before the bar is full.
                 if (this.LevelAnzeiger.Maximum < 110 && this.LevelAnzeiger.Value > 97)
                     Interaction.MsgBox("Please press the Debug-Button to avoid weird problems", MsgBoxStyle.Information, "Avoiding problems");
                 if (this.LevelAnzeiger.Maximum > 110 & this.LevelAnzeiger.Maximum < 5200 && this.LevelAnzeiger.Value > 4900)
@@ -223,7 +223,9 @@ namespace KlickSimulator003
         private void Button10_Click(object sender, System.EventArgs e)
         {
             this.Button10.Text = "Activated";
-            this.TimerAutoclickerLvl1.Start();
+            // Once upgraded, the Lvl2 timer alone advances ProgressBar1.
+            if (!this.TimerAutoclickerLvl2.Enabled)
+                this.TimerAutoclickerLvl1.Start();
         }
 
         private void Button11_Click(object sender, System.EventArgs e)
@@ -350,14 +352,27 @@ namespace KlickSimulator003
 
         /// <summary>
         /// Values are taken back as text without validation, so empty or non-numeric settings throw
-        /// on conversion. The bar value is restored before the speed ceiling and must fit the bar's
-        /// current Maximum, which the load does not change. TextBox6, 8 and 9 are not restored.
+        /// on conversion. The bar value is restored before the speed ceiling, after the thresholds
+        /// and the bar Maximum that the saved level has.
         /// </summary>
         private void Profil1ToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
             this.TextBox1.Text = My.MySettings.Default.Level;
-            // This throws if LevelProgress exceeds the current bar Maximum, for example a save
-            // made after level 35 loaded into a fresh session.
+            // Past level 35 the thresholds and the bar Maximum are the ones level 35 set, else the
+            // starting ones.
+            if (Conversions.ToDouble(this.TextBox1.Text) > 35.0)
+            {
+                this.TextBox6.Text = Conversions.ToString(3912);
+                this.TextBox8.Text = Conversions.ToString(3900);
+                this.TextBox9.Text = Conversions.ToString(4000);
+            }
+            else
+            {
+                this.TextBox6.Text = Conversions.ToString(95);
+                this.TextBox8.Text = Conversions.ToString(90);
+                this.TextBox9.Text = Conversions.ToString(100);
+            }
+            this.LevelAnzeiger.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this.TextBox9.Text);
             this.LevelAnzeiger.Value = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(My.MySettings.Default.LevelProgress);
             this.NumericUpDown1.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(My.MySettings.Default.SpeedMax);
             // Value is set after Maximum so that a saved speed above the default ceiling of 1 is
@@ -416,8 +431,7 @@ namespace KlickSimulator003
 
         /// <summary>
         /// Hacker Lvl1: each 49 ticks of 2 add 10 to the level bar instead of money, then it runs
-        /// the same level-up and level-35 checks as a click. It does not check the bar Maximum, so
-        /// the add can overflow the bar.
+        /// the same level-up and level-35 checks as a click. The add stops at the bar Maximum.
         /// </summary>
         private void TimerHacker1Lvl1_Tick(object sender, System.EventArgs e)
         {
@@ -425,7 +439,7 @@ namespace KlickSimulator003
             if (this.ProgressBar2.Value == 98)
             {
                 this.ProgressBar2.Value = 0;
-                this.LevelAnzeiger.Value = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + 10.0));
+                this.LevelAnzeiger.Value = Math.Min(this.LevelAnzeiger.Maximum, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + 10.0)));
                 this.TimerHacker1Lvl1.Stop();
                 this.TimerHacker1Lvl1.Start();
                 this.ProgressBar2.Value = 0;

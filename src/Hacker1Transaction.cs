@@ -19,6 +19,7 @@ namespace KlickSimulator003
 				Close();
 				My.MyProject.Forms.Form1.Button15.Enabled = true;
 				My.MyProject.Forms.Form1.Hacker1Purchased.Text = "1";
+				My.MyProject.Forms.Form1.TextBox2.Text = Conversions.ToString(Conversions.ToDouble(My.MyProject.Forms.Form1.TextBox2.Text) - 300.0);
 				My.MyProject.Forms.Form1.ListBox1.Items.Add("Hacker #1 pruchased!");
 				My.MyProject.Forms.ViewNewsTicker.ListBox1.Items.Add("Hacker #1 pruchased!");
 				My.MyProject.Forms.Form1.Button15.Enabled = true;

@@ -32,6 +32,22 @@ namespace KlickSimulator003.Tests
         }
 
         [Fact]
+        public void AKlickStopsTheBarAtItsMaximum()
+        {
+            var game = Game.Start();
+            game.NumericUpDown1.Maximum = 100;
+            game.NumericUpDown1.Value = 15;
+            game.LevelAnzeiger.Value = 90;
+            Game.Answering(() => game.Button1.PerformClick());
+            Assert.Equal("2", game.TextBox1.Text);
+
+            game.NumericUpDown1.Value = 100;
+            game.LevelAnzeiger.Value = 90;
+            Game.Answering(() => game.Button1.PerformClick());
+            Assert.Equal(100, game.LevelAnzeiger.Value);
+        }
+
+        [Fact]
         public void AParkedBarBelowTextBox6StopsTheKlicks()
         {
             var game = Game.Start();

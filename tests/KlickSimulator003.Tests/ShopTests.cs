@@ -27,6 +27,7 @@ namespace KlickSimulator003.Tests
             Assert.Equal("Autoclicker purchased!", Game.Answering(() => transaction.Button2.PerformClick()).Single().Text);
             Assert.True(transaction.IsDisposed);
             Assert.Equal("Autoclicker - Purchased", game.Label9.Text);
+            Assert.Equal("1", game.TextBox2.Text);
             Assert.True(game.Button10.Enabled);
             Assert.True(game.Button11.Enabled);
             Assert.Equal("1", game.autoclickernextlevel.Text);
@@ -57,7 +58,7 @@ namespace KlickSimulator003.Tests
             Assert.Equal("Activated", game.Button10.Text);
 
             game.TimerAutoclickerLvl1.Interval = 1;
-            Game.RunUntil(() => game.TextBox2.Text == "149");
+            Game.RunUntil(() => game.TextBox2.Text == "99");
             Assert.True(game.ProgressBar1.Value < 98);
             Assert.True(game.TimerAutoclickerLvl1.Enabled);
         }
@@ -65,7 +66,7 @@ namespace KlickSimulator003.Tests
         [Fact]
         public void TheUpgradeNeedsMoreThanM200AndMoreThan2Xpl()
         {
-            var game = GameWithAutoclicker("200");
+            var game = GameWithAutoclicker("250");
             game.TextBox10.Text = "3";
             game.Button11.PerformClick();
             game.TextBox2.Text = "201";
@@ -79,7 +80,7 @@ namespace KlickSimulator003.Tests
         [Fact]
         public void AtLvl2TheAutoclickerStepsBy4AndPaysM98()
         {
-            var game = GameWithAutoclicker("201");
+            var game = GameWithAutoclicker("251");
             game.TextBox10.Text = "3";
             game.Button10.PerformClick();
             game.Button11.PerformClick();
@@ -106,6 +107,7 @@ namespace KlickSimulator003.Tests
             game.TextBox2.Text = "301";
             Assert.Equal("Hacker 1 purchased", Game.Answering(() => transaction.Button2.PerformClick()).Single().Text);
             Assert.Equal("Hacker 1 - Purchased", game.Label10.Text);
+            Assert.Equal("1", game.TextBox2.Text);
             Assert.True(game.Button15.Enabled);
             Assert.Equal("1", game.hacker1nextlevel.Text);
             Assert.Equal("Hacker #1 pruchased!", game.ListBox1.Items.Cast<string>().Last());
@@ -128,6 +130,8 @@ namespace KlickSimulator003.Tests
             Assert.Equal(0, game.LevelAnzeiger.Value);
             Assert.Equal(2m, game.NumericUpDown1.Maximum);
             Assert.Equal("New Level Reached", game.ListBox1.Items.Cast<string>().Last());
+            game.LevelAnzeiger.Value = 95;
+            Game.RunUntil(() => game.TextBox1.Text == "3");
         }
     }
 }

@@ -46,7 +46,7 @@ namespace KlickSimulator003.Tests
         {
             var game = Game.Start();
             game.Button1.PerformClick();
-            game.TextBox2.Text = "301";
+            game.TextBox2.Text = "351";
             game.Button9.PerformClick();
             Game.Answering(() => MyProject.Forms.AutoklickerTransaction.Button2.PerformClick());
             game.Button12.PerformClick();
@@ -54,14 +54,41 @@ namespace KlickSimulator003.Tests
 
             var saved = Game.Answering(() => game.Profil1ToolStripMenuItem.PerformClick());
             Assert.Equal("Succesfully saved the progress to Profile 1", saved.Single().Text);
-            Assert.Equal("301", new MySettings().MoneyAA);
+            Assert.Equal("1", new MySettings().MoneyAA);
 
             var next = Game.Start();
             Game.Answering(() => next.Profil1ToolStripMenuItem1.PerformClick());
-            Assert.Equal(new[] { "1", "301", "2", "10", "1" }, new[] { next.TextBox1.Text, next.TextBox2.Text, next.TextBox5.Text, next.TextBox11.Text, next.autoclickernextlevel.Text });
+            Assert.Equal(new[] { "1", "1", "2", "10", "1" }, new[] { next.TextBox1.Text, next.TextBox2.Text, next.TextBox5.Text, next.TextBox11.Text, next.autoclickernextlevel.Text });
             Assert.Equal(1, next.LevelAnzeiger.Value);
             Assert.True(next.Button10.Enabled);
             Assert.True(next.Button15.Enabled);
+        }
+
+        [Fact]
+        public void AProfileLoadsWithTheThresholdsOfItsLevel()
+        {
+            var game = Game.Start();
+            game.TextBox1.Text = "34";
+            game.LevelAnzeiger.Value = 90;
+            game.Button1.PerformClick();
+            game.LevelAnzeiger.Value = 2000;
+            Game.Answering(() => game.Profil1ToolStripMenuItem.PerformClick());
+
+            var next = Game.Start();
+            Game.Answering(() => next.Profil1ToolStripMenuItem1.PerformClick());
+            Assert.Equal(new[] { "36", "3912", "3900", "4000" }, new[] { next.TextBox1.Text, next.TextBox6.Text, next.TextBox8.Text, next.TextBox9.Text });
+            Assert.Equal(2000, next.LevelAnzeiger.Value);
+
+            next.TextBox1.Text = "7";
+            next.LevelAnzeiger.Value = 50;
+            Game.Answering(() => next.Profil1ToolStripMenuItem.PerformClick());
+            game = Game.Start();
+            game.TextBox1.Text = "34";
+            game.LevelAnzeiger.Value = 90;
+            game.Button1.PerformClick();
+            Game.Answering(() => game.Profil1ToolStripMenuItem1.PerformClick());
+            Assert.Equal(new[] { "7", "95", "90", "100" }, new[] { game.TextBox1.Text, game.TextBox6.Text, game.TextBox8.Text, game.TextBox9.Text });
+            Assert.Equal(100, game.LevelAnzeiger.Maximum);
         }
 
         [Fact]

@@ -351,12 +351,14 @@ namespace KlickSimulator003
         }
 
         /// <summary>
-        /// Values are taken back as text without validation, so empty or non-numeric settings throw
-        /// on conversion. The bar value is restored before the speed ceiling, after the thresholds
-        /// and the bar Maximum that the saved level has.
+        /// A Profile 1 that was never saved loads nothing. Values are taken back as text without
+        /// validation, so non-numeric settings throw on conversion. The bar value is restored
+        /// before the speed ceiling, after the thresholds and the bar Maximum of the saved level.
         /// </summary>
         private void Profil1ToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
+            if (StringType.StrCmp(My.MySettings.Default.Level, "", false) == 0)
+                return;
             this.TextBox1.Text = My.MySettings.Default.Level;
             // Past level 35 the thresholds and the bar Maximum are the ones level 35 set, else the
             // starting ones.

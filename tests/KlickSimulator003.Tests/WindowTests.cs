@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.Linq;
 using KlickSimulator003.My;
 using Xunit;
@@ -44,8 +45,12 @@ namespace KlickSimulator003.Tests
         [Fact]
         public void Profile1KeepsTheGameUntilItIsLoadedIntoANewOne()
         {
+            foreach (SettingsProperty setting in MySettings.Default.Properties)
+                MySettings.Default[setting.Name] = "";
             var game = Game.Start();
             game.Button1.PerformClick();
+            Assert.Empty(Game.Answering(() => game.Profil1ToolStripMenuItem1.PerformClick()));
+            Assert.Equal(1, game.LevelAnzeiger.Value);
             game.TextBox2.Text = "351";
             game.Button9.PerformClick();
             Game.Answering(() => MyProject.Forms.AutoklickerTransaction.Button2.PerformClick());

@@ -39,8 +39,7 @@ namespace KlickSimulator003
             }
             else
             {
-                // Normal click: adds the full speed to the bar, up to its Maximum, which a click
-                // from near 90 with a speed above 10 would pass.
+                // Normal click: adds the full speed to the bar, up to its Maximum.
                 this.LevelAnzeiger.Value = Math.Min(this.LevelAnzeiger.Maximum, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + Convert.ToDouble(this.NumericUpDown1.Value))));
                 // Money this level is the bar value after the click plus the speed again. Example:
                 // bar 40, speed 5 becomes 45 and shows 50.

@@ -27,7 +27,7 @@ namespace KlickSimulator003
                 // value; it adds a quarter of the speed, rounded, up to the bar Maximum, and skips
                 // all money, level and XP bookkeeping below. Example: bar 2, speed 10 gives 2 + 2.5,
                 // rounded to even, so the bar moves to 4.
-                this.LevelAnzeiger.Value = Math.Min(this.LevelAnzeiger.Maximum, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + Convert.ToDouble(this.NumericUpDown1.Value) / 4d)));
+                this.LevelAnzeiger.Value = Math.Min(this.LevelAnzeiger.Maximum, Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + Convert.ToDouble(this.NumericUpDown1.Value) / 4d)));
                 this.AutoDebug.Text = Conversions.ToString(Convert.ToDouble(this.AutoDebug.Text) + 1d);
                 // Every third over-speed click shows a warning and resets the counter, so the
                 // message appears once per three such clicks.
@@ -40,7 +40,7 @@ namespace KlickSimulator003
             else
             {
                 // Normal click: adds the full speed to the bar, up to its Maximum.
-                this.LevelAnzeiger.Value = Math.Min(this.LevelAnzeiger.Maximum, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + Convert.ToDouble(this.NumericUpDown1.Value))));
+                this.LevelAnzeiger.Value = Math.Min(this.LevelAnzeiger.Maximum, Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + Convert.ToDouble(this.NumericUpDown1.Value))));
                 // Money this level is the bar value after the click plus the speed again. Example:
                 // bar 40, speed 5 becomes 45 and shows 50.
                 this.TextBox5.Text = Conversions.ToString(Convert.ToDouble(this.LevelAnzeiger.Value) + Convert.ToDouble(this.NumericUpDown1.Value));
@@ -85,7 +85,7 @@ namespace KlickSimulator003
                     this.TextBox8.Text = Conversions.ToString(3900);
                     this.TextBox9.Text = Conversions.ToString(Convert.ToDouble(this.TextBox9.Text) + 3900.0);
                     this.TextBox1.Text = Conversions.ToString(36);
-                    this.LevelAnzeiger.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this.TextBox9.Text);
+                    this.LevelAnzeiger.Maximum = Conversions.ToInteger(this.TextBox9.Text);
                 }
                 this.TextBox7.Text = Conversions.ToString(this.LevelAnzeiger.Value);
                 // Every normal click gives 10 XP; once past 1422 the experience level goes up by
@@ -373,12 +373,12 @@ namespace KlickSimulator003
                 this.TextBox8.Text = Conversions.ToString(90);
                 this.TextBox9.Text = Conversions.ToString(100);
             }
-            this.LevelAnzeiger.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this.TextBox9.Text);
-            this.LevelAnzeiger.Value = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(My.MySettings.Default.LevelProgress);
-            this.NumericUpDown1.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(My.MySettings.Default.SpeedMax);
+            this.LevelAnzeiger.Maximum = Conversions.ToInteger(this.TextBox9.Text);
+            this.LevelAnzeiger.Value = Conversions.ToInteger(My.MySettings.Default.LevelProgress);
+            this.NumericUpDown1.Maximum = Conversions.ToDecimal(My.MySettings.Default.SpeedMax);
             // Value is set after Maximum so that a saved speed above the default ceiling of 1 is
             // accepted.
-            this.NumericUpDown1.Value = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(My.MySettings.Default.Speed);
+            this.NumericUpDown1.Value = Conversions.ToDecimal(My.MySettings.Default.Speed);
             this.AutoclickerPurchased.Text = My.MySettings.Default.AutoklickerPurchased;
             this.autoclickernextlevel.Text = My.MySettings.Default.AutoclickerLvl;
             this.TextBox5.Text = My.MySettings.Default.MoneyTS;
@@ -440,7 +440,7 @@ namespace KlickSimulator003
             if (this.ProgressBar2.Value == 98)
             {
                 this.ProgressBar2.Value = 0;
-                this.LevelAnzeiger.Value = Math.Min(this.LevelAnzeiger.Maximum, Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + 10.0)));
+                this.LevelAnzeiger.Value = Math.Min(this.LevelAnzeiger.Maximum, Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + 10.0)));
                 this.TimerHacker1Lvl1.Stop();
                 this.TimerHacker1Lvl1.Start();
                 this.ProgressBar2.Value = 0;
@@ -461,7 +461,7 @@ namespace KlickSimulator003
                     this.TextBox8.Text = Conversions.ToString(3900);
                     this.TextBox9.Text = Conversions.ToString(Convert.ToDouble(this.TextBox9.Text) + 3900.0);
                     this.TextBox1.Text = Conversions.ToString(36);
-                    this.LevelAnzeiger.Maximum = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(this.TextBox9.Text);
+                    this.LevelAnzeiger.Maximum = Conversions.ToInteger(this.TextBox9.Text);
                 }
             }
 

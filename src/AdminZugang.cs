@@ -23,7 +23,7 @@ namespace KlickSimulator003
             {
                 // Raises the upper limit of the speed selector on the default Form1 instance to
                 // 100; the current value is left unchanged.
-                MyProject.Forms.Form1.NumericUpDown1.Maximum = new decimal(100L);
+                MyProject.Forms.Form1.NumericUpDown1.Maximum = 100;
                 Interaction.MsgBox("Correct", MsgBoxStyle.Information, null);
                 Close();
             }

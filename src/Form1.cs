@@ -69,7 +69,7 @@ namespace KlickSimulator003
                     My.MyProject.Forms.ViewNewsTicker.ListBox1.Items.Add("New Level Reached");
                     // The speed ceiling grows by Minimum (1) on each level, so the player can
                     // raise the speed by one per level.
-                    this.NumericUpDown1.Maximum = new decimal(Convert.ToDouble(this.NumericUpDown1.Minimum) + Convert.ToDouble(this.NumericUpDown1.Maximum));
+                    this.NumericUpDown1.Maximum = this.NumericUpDown1.Minimum + this.NumericUpDown1.Maximum;
                     this.TextBox1.Text = Conversions.ToString(Convert.ToDouble(this.TextBox1.Text) + Convert.ToDouble(this.NumericUpDown1.Minimum));
                     this.LevelAnzeiger.Value = 0;
                     this.Button1.Enabled = true;
@@ -81,10 +81,10 @@ namespace KlickSimulator003
                 {
                     this.ListBox1.Items.Add("Maximum of the Progress Bar increased");
                     My.MyProject.Forms.ViewNewsTicker.ListBox1.Items.Add("Maximum of the Progress Bar increased");
-                    this.TextBox6.Text = Conversions.ToString(3912);
-                    this.TextBox8.Text = Conversions.ToString(3900);
+                    this.TextBox6.Text = "3912";
+                    this.TextBox8.Text = "3900";
                     this.TextBox9.Text = Conversions.ToString(Convert.ToDouble(this.TextBox9.Text) + 3900.0);
-                    this.TextBox1.Text = Conversions.ToString(36);
+                    this.TextBox1.Text = "36";
                     this.LevelAnzeiger.Maximum = Conversions.ToInteger(this.TextBox9.Text);
                 }
                 this.TextBox7.Text = Conversions.ToString(this.LevelAnzeiger.Value);
@@ -363,15 +363,15 @@ namespace KlickSimulator003
             // starting ones.
             if (Conversions.ToDouble(this.TextBox1.Text) > 35.0)
             {
-                this.TextBox6.Text = Conversions.ToString(3912);
-                this.TextBox8.Text = Conversions.ToString(3900);
-                this.TextBox9.Text = Conversions.ToString(4000);
+                this.TextBox6.Text = "3912";
+                this.TextBox8.Text = "3900";
+                this.TextBox9.Text = "4000";
             }
             else
             {
-                this.TextBox6.Text = Conversions.ToString(95);
-                this.TextBox8.Text = Conversions.ToString(90);
-                this.TextBox9.Text = Conversions.ToString(100);
+                this.TextBox6.Text = "95";
+                this.TextBox8.Text = "90";
+                this.TextBox9.Text = "100";
             }
             this.LevelAnzeiger.Maximum = Conversions.ToInteger(this.TextBox9.Text);
             this.LevelAnzeiger.Value = Conversions.ToInteger(My.MySettings.Default.LevelProgress);
@@ -440,7 +440,7 @@ namespace KlickSimulator003
             if (this.ProgressBar2.Value == 98)
             {
                 this.ProgressBar2.Value = 0;
-                this.LevelAnzeiger.Value = Math.Min(this.LevelAnzeiger.Maximum, Conversions.ToInteger(Math.Round(Convert.ToDouble(this.LevelAnzeiger.Value) + 10.0)));
+                this.LevelAnzeiger.Value = Math.Min(this.LevelAnzeiger.Maximum, this.LevelAnzeiger.Value + 10);
                 this.TimerHacker1Lvl1.Stop();
                 this.TimerHacker1Lvl1.Start();
                 this.ProgressBar2.Value = 0;
@@ -448,7 +448,7 @@ namespace KlickSimulator003
                 {
                     this.ListBox1.Items.Add("New Level Reached");
                     My.MyProject.Forms.ViewNewsTicker.ListBox1.Items.Add("New Level Reached");
-                    this.NumericUpDown1.Maximum = new decimal(Convert.ToDouble(this.NumericUpDown1.Minimum) + Convert.ToDouble(this.NumericUpDown1.Maximum));
+                    this.NumericUpDown1.Maximum = this.NumericUpDown1.Minimum + this.NumericUpDown1.Maximum;
                     this.TextBox1.Text = Conversions.ToString(Convert.ToDouble(this.TextBox1.Text) + Convert.ToDouble(this.NumericUpDown1.Minimum));
                     this.LevelAnzeiger.Value = 0;
                     this.Button1.Enabled = true;
@@ -457,10 +457,10 @@ namespace KlickSimulator003
                 {
                     this.ListBox1.Items.Add("Maximum of the Progress Bar increased");
                     My.MyProject.Forms.ViewNewsTicker.ListBox1.Items.Add("Maximum of the Progress Bar increased");
-                    this.TextBox6.Text = Conversions.ToString(3912);
-                    this.TextBox8.Text = Conversions.ToString(3900);
+                    this.TextBox6.Text = "3912";
+                    this.TextBox8.Text = "3900";
                     this.TextBox9.Text = Conversions.ToString(Convert.ToDouble(this.TextBox9.Text) + 3900.0);
-                    this.TextBox1.Text = Conversions.ToString(36);
+                    this.TextBox1.Text = "36";
                     this.LevelAnzeiger.Maximum = Conversions.ToInteger(this.TextBox9.Text);
                 }
             }

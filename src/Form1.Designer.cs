@@ -163,7 +163,7 @@ namespace KlickSimulator003
             this.LevelAnzeiger.Name = "LevelAnzeiger";
             this.LevelAnzeiger.Size = new System.Drawing.Size(1280, 23);
             this.LevelAnzeiger.TabIndex = 1;
-            this.LevelAnzeiger.Click += new System.EventHandler(this.LevelAnzeiger_Click_1);
+            this.LevelAnzeiger.Click += new System.EventHandler(this.LevelAnzeiger_Click);
             // 
             // NumericUpDown1
             // 
@@ -221,7 +221,7 @@ namespace KlickSimulator003
             this.TextBox1.TabIndex = 5;
             this.TextBox1.Text = "1";
             this.TextBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.TextBox1.Click += new System.EventHandler(this.LevelAnzeiger_Click);
+            this.TextBox1.Click += new System.EventHandler(this.TextBox1_Click);
             // 
             // TextBox2
             // 

@@ -106,7 +106,7 @@ namespace KlickSimulator003
             Interaction.MsgBox("When you reach a new level, your speed can be upgraded by 1. So if you reach a new level you should maximize this number xd", MsgBoxStyle.Question, null);
         }
 
-        private void LevelAnzeiger_Click(object sender, System.EventArgs e)
+        private void TextBox1_Click(object sender, System.EventArgs e)
         {
             Interaction.MsgBox("This is your level indicator", MsgBoxStyle.Question, null);
         }
@@ -294,7 +294,7 @@ namespace KlickSimulator003
 
         }
 
-        private void LevelAnzeiger_Click_1(object sender, System.EventArgs e)
+        private void LevelAnzeiger_Click(object sender, System.EventArgs e)
         {
 
         }
